@@ -34,7 +34,7 @@ namespace Garmerio.API.Models.Content
     /// The {Course:plural} tokens use the course type's display name, so labels follow any renaming
     /// of that type.
     /// </summary>
-    [ContentPickerField(TabpHorizontalLabelWidthRem = 16, TablHorizontalLabelWidthRem = 16, ItemType = typeof(Course), SortOrder = 30, Label = "{Course:plural}", Description = "Select the {Course:lower,plural} in this collection")]
+    [ContentPickerField(TabpHorizontalLabelWidthRem = 16, TablHorizontalLabelWidthRem = 16, ItemTypes = new Type[] { typeof(Course) }, SortOrder = 30, Label = "{Course:plural}", Description = "Select the {Course:lower,plural} in this collection")]
     [ListColumn(Header = "{Course:plural}", Order = 10, Width = "3fr")]
     public PointerList<Course> Courses { get; set; }
 
@@ -62,7 +62,7 @@ namespace Garmerio.API.Models.Content
     /// <summary>
     /// Required, so a rule cannot be saved without at least one collection to hand out.
     /// </summary>
-    [ContentPickerField(SortOrder = 10, Label = "Course Collections", Description = "Select the course collections to assign", RequiredText = "At least one course collection is required", TabpHorizontalLabelWidthRem = 16, TablHorizontalLabelWidthRem = 16, ItemType = typeof(CourseCollection))]
+    [ContentPickerField(SortOrder = 10, Label = "Course Collections", Description = "Select the course collections to assign", RequiredText = "At least one course collection is required", TabpHorizontalLabelWidthRem = 16, TablHorizontalLabelWidthRem = 16, ItemTypes = new Type[] { typeof(CourseCollection) })]
     [ListColumn(Header = "Collections", Order = 10, Width = "4fr")]
     [Required]
     public PointerList<CourseCollection> CourseCollections { get; set; }
@@ -71,7 +71,7 @@ namespace Garmerio.API.Models.Content
     /// Optional in the form; with no roles selected, the shown code does not say which members the
     /// rule targets.
     /// </summary>
-    [ContentPickerField(SortOrder = 20, Label = "Member Roles", Description = "Select the member roles to assign", TabpHorizontalLabelWidthRem = 16, TablHorizontalLabelWidthRem = 16, ItemType = typeof(MemberRole))]
+    [ContentPickerField(SortOrder = 20, Label = "Member Roles", Description = "Select the member roles to assign", TabpHorizontalLabelWidthRem = 16, TablHorizontalLabelWidthRem = 16, ItemTypes = new Type[] { typeof(MemberRole) })]
     [ListColumn(Header = "Roles", Order = 20, Width = "4fr")]
     public PointerList<MemberRole> MemberRoles { get; set; }
 

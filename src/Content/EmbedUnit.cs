@@ -9,7 +9,7 @@ namespace Garmerio.API.Models.Content
     /// serializable.
     /// </summary>
     [Serializable]
-    [ContentUnit(null, null, null, false, "fal fa-paragraph", "primary", Category = "Media Blocks",IconClass= "fal fa-cog",IconColor="light",Description = "Embed")]
+    [ContentUnit(Category = "Media Blocks",IconClass= "fal fa-cog",IconColor="light",Description = "Embed")]
     public class EmbedUnit : UnitBase
     {
         public EmbedUnit()

@@ -1,5 +1,4 @@
 using Garmerio.Core.Models;
-using static Garmerio.Core.Models.Commons;
 using System;
 using Newtonsoft.Json;
 using Garmerio.Core.Models.Attributes;

@@ -1,5 +1,4 @@
 using Garmerio.Core.Models;
-using static Garmerio.Core.Models.Commons;
 using System;
 using Newtonsoft.Json;
 using Garmerio.Core.Models.Attributes;
@@ -24,7 +23,7 @@ namespace Garmerio.API.Models.Content
             Units = new();
             // Both lists start empty so a new lesson saves with no blocks and no questions instead
             // of null.
-            Questions = new PropertyList<Question>();
+            Questions = new EntityList<Question>();
         }
 
         [IsContentSetting()]

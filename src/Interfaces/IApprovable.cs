@@ -1,5 +1,4 @@
 using Garmerio.Core.Models;
-using Garmerio.API.Models.Bases;
 using Garmerio.API.Models.Community;
 
 namespace Garmerio.API.Models.Interfaces {

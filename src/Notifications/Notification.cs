@@ -4,7 +4,6 @@ using Garmerio.Core.Models;
 using Garmerio.Core.Models.Attributes;
 using Garmerio.API.Models.User;
 using Garmerio.API.Models.Content;
-using Garmerio.Core.Models.Mapping;
 using Garmerio.API.Models.User.Role;
 
 namespace Garmerio.API.Models.Notifications

@@ -36,6 +36,11 @@ namespace Garmerio.API.Models.Notifications
         public bool IsManager { get; set; }
 
         /// <summary>
+        /// Link to the notification that {notification.link} short codes resolve to.
+        /// </summary>
+        public string Url { get; set; }
+
+        /// <summary>
         /// Null when the pointed-to notification is not loaded; for a reminder a manager copy gets
         /// ManagerTitle, e.g. IsManager true gives ManagerTitle even if it is empty.
         /// </summary>

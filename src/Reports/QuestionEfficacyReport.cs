@@ -1,9 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using Garmerio.Core.Models.Attributes;
-using Garmerio.Core.Models.Membership;
-using Garmerio.Core.Models.Json;
-using Garmerio.Core.Models.Mapping;
 using Garmerio.API.Models.Attributes;
 
 namespace Garmerio.API.Models.Reports
