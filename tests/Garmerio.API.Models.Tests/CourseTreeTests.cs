@@ -1,0 +1,35 @@
+using System;
+using System.Linq;
+using Garmerio.API.Models.Content;
+using Xunit;
+
+namespace Garmerio.API.Models.Tests
+{
+    public class CourseTreeTests
+    {
+        [Fact]
+        public void FindsReplacesAndDeletesLessonsInTheTree()
+        {
+            var nested = new Lesson { Id = Guid.NewGuid(), Name = "Nested" };
+            var first = new Lesson { Id = Guid.NewGuid(), Name = "First" };
+            var second = new Lesson { Id = Guid.NewGuid(), Name = "Second" };
+            second.Children.Add(nested);
+            var course = new Course { Id = Guid.NewGuid() };
+            course.Children.Add(first);
+            course.Children.Add(second);
+
+            Assert.Same(nested, course.GetLesson(nested.Id.Value));
+
+            var replacement = new Lesson { Id = nested.Id, Name = "Replacement" };
+            Assert.True(course.ReplaceItem(replacement));
+            Assert.Same(replacement, course.Children[1].Children.Single());
+
+            Assert.True(course.DeleteItem(first));
+            Assert.Same(second, course.Children.Single());
+
+            Assert.False(course.DeleteItem(new Lesson { Id = Guid.NewGuid() }));
+            Assert.Same(second, course.Children.Single());
+            Assert.Same(replacement, second.Children.Single());
+        }
+    }
+}
