@@ -31,5 +31,24 @@ namespace Garmerio.API.Models.Tests
             Assert.Same(second, course.Children.Single());
             Assert.Same(replacement, second.Children.Single());
         }
+
+        [Fact]
+        public void LookupsFindTheCourseAndNestedLessonsAndFallBackForUnknownIds()
+        {
+            var nested = new Lesson { Id = Guid.NewGuid() };
+            var lesson = new Lesson { Id = Guid.NewGuid() };
+            lesson.Children.Add(nested);
+            var course = new Course { Id = Guid.NewGuid() };
+            course.Children.Add(lesson);
+
+            Assert.Same(course, course.GetUnknownItem(course.Id.Value));
+            Assert.Same(nested, course.GetUnknownItem(nested.Id.ToString()));
+            Assert.Null(course.GetUnknownItem(Guid.NewGuid()));
+
+            var missing = course.GetLesson(Guid.NewGuid());
+            Assert.NotNull(missing);
+            Assert.Null(missing.Id);
+            Assert.Throws<FormatException>(() => course.GetLesson("not-a-guid"));
+        }
     }
 }
