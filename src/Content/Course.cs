@@ -316,8 +316,7 @@ namespace Garmerio.API.Models.Content
             {
                   T context = default(T);
 
-                  // ContainsItem always gives a non-null T for classes because GetItem falls back
-                  // to a new instance, so this check always passes.
+                  // ContainsItem is true only when a node with the Id is in the tree.
                   if (ContainsItem<T>(id))
                   {
                         context = GetItem<T>(id);
@@ -429,21 +428,19 @@ namespace Garmerio.API.Models.Content
             }
 
             /// <summary>
-            /// Because GetItem never returns null for class types, this returns true even when the
-            /// Id isn't present.
+            /// True only when GetItem returns the node with the Id; its fallback instance has no Id.
             /// </summary>
             public bool ContainsItem<T>(Guid id)
             {
                   var item = GetItem<T>(id);
-                  return item != null;
+                  return (item as CourseContent)?.Id == id;
             }
 
             public bool ContainsItem<T>(string id)
             {
                   // new Guid(string) throws on a malformed id, just like Guid.Parse in the other
                   // overloads.
-                  var item = GetItem<T>(new Guid(id));
-                  return item != null;
+                  return ContainsItem<T>(new Guid(id));
             }
 
             /// <summary>

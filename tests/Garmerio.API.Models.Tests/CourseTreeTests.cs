@@ -49,6 +49,11 @@ namespace Garmerio.API.Models.Tests
             Assert.NotNull(missing);
             Assert.Null(missing.Id);
             Assert.Throws<FormatException>(() => course.GetLesson("not-a-guid"));
+
+            Assert.True(course.ContainsItem<Lesson>(nested.Id.Value));
+            Assert.False(course.ContainsItem<Lesson>(Guid.NewGuid()));
+            Assert.False(course.ContainsItem<Lesson>(Guid.NewGuid().ToString()));
+            Assert.Throws<FormatException>(() => course.ContainsItem<Lesson>("not-a-guid"));
         }
     }
 }
