@@ -41,6 +41,12 @@ namespace Garmerio.API.Models.Tests
             var general = Report(new APIException());
             Assert.Equal(500, general.Code);
             Assert.Equal("General Exception", general.Message);
+
+            Action fail = () => throw new NotFoundException();
+            Exception caught = Assert.ThrowsAny<Exception>(fail);
+            Assert.Equal("Not Found", caught.Message);
+            Exception plain = new APIException();
+            Assert.Equal("General Exception", plain.Message);
         }
 
         [Fact]

@@ -11,9 +11,9 @@ namespace Garmerio.API.Models.Response.Exceptions
         public virtual int Code => 500;
 
         /// <summary>
-        /// This hides Exception.Message by overriding it, so the fixed text is returned whatever
-        /// was passed in.
+        /// Overrides Exception.Message, so the fixed text is returned whatever was passed in,
+        /// also through an Exception reference.
         /// </summary>
-        public virtual string Message => "General Exception";        
+        public override string Message => "General Exception";        
     }
 }
