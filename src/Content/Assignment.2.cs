@@ -25,7 +25,7 @@ namespace Garmerio.API.Models.Content
     /// </summary>
     [SelectField(RelatedObject = typeof(Article), RelatedField = "Name")]
     [API.Models.Attributes.ShortCode("{article.name}")]
-    public string ArticleName { get; set; }
+    public new string ArticleName { get => base.ArticleName; set => base.ArticleName = value; }
 
     public Signature Signature { get; set; }
   }
@@ -44,7 +44,7 @@ namespace Garmerio.API.Models.Content
 
     [SelectField(RelatedObject = typeof(Course), RelatedField = "Name")]
     [API.Models.Attributes.ShortCode("{course.name}")]
-    public string CourseName { get; set; }
+    public new string CourseName { get => base.CourseName; set => base.CourseName = value; }
 
     /// <summary>
     /// Filled from the linked collection's Name, so it stays empty when the course was assigned

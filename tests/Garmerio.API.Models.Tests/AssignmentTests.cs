@@ -27,5 +27,12 @@ namespace Garmerio.API.Models.Tests
             assignment.Item = new Article { Name = "Loaded" };
             Assert.Equal("Loaded", assignment.ItemName);
         }
+
+        [Fact]
+        public void ItemNameReadsTheNameSetOnACourseOrArticleAssignment()
+        {
+            Assert.Equal("Course", new CourseAssignment { CourseName = "Course" }.ItemName);
+            Assert.Equal("Article", new ArticleAssignment { ArticleName = "Article" }.ItemName);
+        }
     }
 }
