@@ -99,7 +99,7 @@ namespace Garmerio.API.Models.Notifications
         public new DateTime? DateCreated { get => base.DateCreated; set => base.DateCreated = value; }
 
         [IgnoreInLists]
-        public PointerItem<User.User> Author { get; set; }
+        public new PointerItem<User.User> Author { get => base.Author; set => base.Author = value; }
 
         /// <summary>
         /// SendDate always mirrors DateCreated; the empty setter swallows writes so deserializing a

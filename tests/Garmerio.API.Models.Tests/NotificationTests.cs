@@ -14,6 +14,10 @@ namespace Garmerio.API.Models.Tests
             notification.Author.Entity = new User.User { FirstName = "Ana", LastName = "Lee" };
             Assert.Equal("Ana Lee", notification.Sender);
 
+            var reminder = new Reminder();
+            reminder.Author.Entity = new User.User { FirstName = "Bo", LastName = "Kim" };
+            Assert.Equal("Bo Kim", reminder.Sender);
+
             notification.Name = "Other";
             Assert.Equal("Hello", notification.Name);
         }
