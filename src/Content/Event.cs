@@ -29,7 +29,7 @@ namespace Garmerio.API.Models.Content
         }
 
         [Required()]
-        [TextField(TabpHorizontalLabelWidthRem = 16, TablHorizontalLabelWidthRem = 16, SortOrder = 10, Label = "Name", Placeholder = "Add an event name", RequiredText = "Name is required", MinLength = 10, MaxLength = 1000, AutoHeight = true, AllowEnter = false)]
+        [TextField(TabpHorizontalLabelWidthRem = 16, TablHorizontalLabelWidthRem = 16, SortOrder = 10, Label = "Name", Placeholder = "Add an event name", RequiredText = "Name is required", MinLength = 1, MaxLength = 1000, AutoHeight = true, AllowEnter = false)]
         [ListColumn(Header = "Name", Order = 1, IsEditLink = true, Width = "2fr")]
         [CardTitle]
         [Sortable(Label = "By Name", Order = 2)]

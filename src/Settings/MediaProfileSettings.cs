@@ -16,9 +16,9 @@ namespace Garmerio.API.Models.Settings
         public int AvatarMaxBytes { get; set; } = 5120000;
 
         /// <summary>
-        /// Here MaxValue is 0 while MinValue is also 0 and the default is 640.
+        /// Any width from 0 up is allowed; the default is 640.
         /// </summary>
-        [NumericField(SortOrder = 20, Label = "Maximum Width (pixels)", Description = "", MinValue = 0, MaxValue = 0, Step = 1, IntegerOnly = true), DefaultValue(640)]
+        [NumericField(SortOrder = 20, Label = "Maximum Width (pixels)", Description = "", MinValue = 0, MaxValue = double.MaxValue, Step = 1, IntegerOnly = true), DefaultValue(640)]
         public int AvatarMaxWidth { get; set; } = 640;
 
         #endregion
