@@ -168,8 +168,8 @@ namespace Garmerio.API.Models.Content
             {
                   get
                   {
-                        // The filter checks for a Lesson with a time, so the cast and Value in Sum
-                        // below cannot fail.
+                        // The filter checks for a Lesson with a time, so Value in Sum below cannot
+                        // fail.
                         return Children
                           .Where(c =>
                           {
@@ -180,7 +180,7 @@ namespace Garmerio.API.Models.Content
 
                                 return false;
                           })
-                          .Sum(l => { return (l as Lesson).CompletionTime.Value; });
+                          .Sum(l => { return l.CompletionTime.Value; });
                   }
             }
 
@@ -279,7 +279,7 @@ namespace Garmerio.API.Models.Content
             {
                   if (item is Lesson)
                   {
-                        if ((item as CourseContent).Id == id)
+                        if (item.Id == id)
                         {
                               // Boxing through object lets the Lesson be cast to the generic T; a
                               // T the Lesson doesn't fit throws.
@@ -390,7 +390,7 @@ namespace Garmerio.API.Models.Content
 
             public CourseContent GetUnknownItem(string id)
             {
-                  return GetUnknownItem(System.Guid.Parse(id));
+                  return GetUnknownItem(Guid.Parse(id));
             }
 
             /// <summary>

@@ -8,7 +8,7 @@ namespace Garmerio.API.Models.Content
       /// One record per member and course; not versioned, so updates overwrite.
       /// </summary>
       [Serializable]
-      [Garmerio.Core.Models.Attributes.DoNotVersion]
+      [DoNotVersion]
       public class CourseProgress : DataEntity
       {
             [Required]
