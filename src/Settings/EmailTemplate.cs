@@ -39,21 +39,13 @@ namespace Garmerio.API.Models.Settings
     [SettingsObject(Section = "Email Templates", Title = "Change Email Template", SortOrder = 10)]
     public class ChangeEmailTemplate : EmailTemplate
     {
-        /// <summary>
-        /// In an interpolated string "{{code}}" yields the literal text "{code}", the same
-        /// placeholder written directly in the non-interpolated templates.
-        /// </summary>
-        public ChangeEmailTemplate() : base("Garmerio Change Email Code", $"<p>You have requested a change to your account email. Use the code below to complete the change in the app.</p><h1>{{code}}</h1>") { }
+        public ChangeEmailTemplate() : base("Garmerio Change Email Code", "<p>You have requested a change to your account email. Use the code below to complete the change in the app.</p><h1>{code}</h1>") { }
     }
 
     [SettingsObject(Section = "Email Templates", Title = "New Notification Template", SortOrder = 20)]
     public class NewNotificationTemplate : EmailTemplate
     {
-        /// <summary>
-        /// The doubled braces leave the literal "{notification.link}" placeholder inside the link's
-        /// href.
-        /// </summary>
-        public NewNotificationTemplate() : base("You Have a New Notification", $"<p>You have a new notification.</p><p><a href=\"{{notification.link}}\">View Notification</a></p>") { }
+        public NewNotificationTemplate() : base("You Have a New Notification", "<p>You have a new notification.</p><p><a href=\"{notification.link}\">View Notification</a></p>") { }
     }
 
     [SettingsObject(Section = "Email Templates", Title = "Password Reset Template", SortOrder = 20)]
@@ -65,7 +57,7 @@ namespace Garmerio.API.Models.Settings
     [SettingsObject(Section = "Email Templates", Title = "Request Username Template", SortOrder = 20)]
     public class RequestUsernameTemplate : EmailTemplate
     {
-        public RequestUsernameTemplate() : base("Garmerio Username", $"<p>You have requested your Garmerio username, which you can find below. If you didn't make this request, please ignore this message.</p><h1>{{user.username}}</h1>") { }
+        public RequestUsernameTemplate() : base("Garmerio Username", "<p>You have requested your Garmerio username, which you can find below. If you didn't make this request, please ignore this message.</p><h1>{user.username}</h1>") { }
     }
 
     [SettingsObject(Section = "Email Templates", Title = "Signup Code Template", SortOrder = 20)]
